@@ -286,8 +286,6 @@ public class ScoreGameManager : MonoBehaviour
     /// </summary>
     private void LoadTimesAnsweredCorrectly()
     {
-        PlayerPrefs.SetString("TimesAnswered", string.Empty);
-
         string timesAnsweredString = PlayerPrefs.GetString("TimesAnswered");
 
         // One slot per attacker/defender pairing: 18 types times 18 types gives 324 counters,
