@@ -44,10 +44,25 @@ public abstract class GameTest : IDisposable
         return GameObject.Find(name).GetComponent<Text>();
     }
 
+    protected static Image ImageOf(string name)
+    {
+        return GameObject.Find(name).GetComponent<Image>();
+    }
+
+    // Row 1 to 18 of the Chart and Options scroll panel: "Attack", "Defend" and "Label".
+    protected static Transform Row(int row)
+    {
+        return GameObject.Find("Rows").transform.GetChild(row);
+    }
+
+    protected static string LastIcon(Transform slot)
+    {
+        return slot.GetChild(slot.childCount - 1).name;
+    }
+
     protected static string Icon(string slot)
     {
-        Transform icons = GameObject.Find(slot).transform;
-        return icons.GetChild(icons.childCount - 1).name;
+        return LastIcon(GameObject.Find(slot).transform);
     }
 
     // The pairing's place in the saved tallies, from the icons' names "NNTypeImage(Clone)".

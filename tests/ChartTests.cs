@@ -1,0 +1,42 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class ChartTests : GameTest
+{
+    [Fact]
+    public void AttackShowsTheAttackersRow()
+    {
+        Play("click Chart", "click Attack Fire");
+        for (int row = 1; row <= 18; row++)
+        {
+            Assert.Equal("02FireImage(Clone)", LastIcon(Row(row).GetChild(0)));
+            Assert.Equal(row.ToString("00") + Scenes.Types[row - 1] + "Image(Clone)", LastIcon(Row(row).GetChild(1)));
+        }
+        Text grass = Row(5).GetChild(2).GetComponent<Text>();
+        Assert.Equal("Super Effective", grass.text);
+        Assert.Equal(new Color(76f / 255, 175f / 255, 80f / 255), grass.color);
+        Assert.Equal("Not Very Effective", Row(3).GetChild(2).GetComponent<Text>().text);
+        Assert.Equal(Color.gray, Row(1).GetChild(2).GetComponent<Text>().color);
+        Assert.Contains("Super Effective", SavedFile("Chart.png"));
+    }
+
+    [Fact]
+    public void DefendShowsTheDefendersColumnBesideTheLastRow()
+    {
+        Play("click Chart", "click Attack Fire", "click Defend Ghost");
+        for (int row = 1; row <= 18; row++)
+        {
+            Transform attack = Row(row).GetChild(0);
+            Assert.Equal(2, attack.childCount);
+            Assert.Equal(row.ToString("00") + Scenes.Types[row - 1] + "Image(Clone)", LastIcon(attack));
+            Assert.Equal("14GhostImage(Clone)", LastIcon(Row(row).GetChild(1)));
+        }
+        foreach (int row in new[] { 1, 7 })
+        {
+            Assert.Equal("No Effect", Row(row).GetChild(2).GetComponent<Text>().text);
+            Assert.Equal(Color.black, Row(row).GetChild(2).GetComponent<Text>().color);
+        }
+        Assert.Equal("Super Effective", Row(14).GetChild(2).GetComponent<Text>().text);
+    }
+}
