@@ -13,11 +13,11 @@ public class ChartTests : GameTest
             Assert.Equal("02FireImage(Clone)", LastIcon(Row(row).GetChild(0)));
             Assert.Equal(row.ToString("00") + Scenes.Types[row - 1] + "Image(Clone)", LastIcon(Row(row).GetChild(1)));
         }
-        Text grass = Row(5).GetChild(2).GetComponent<Text>();
+        Text grass = Label(5);
         Assert.Equal("Super Effective", grass.text);
         Assert.Equal(new Color(76f / 255, 175f / 255, 80f / 255), grass.color);
-        Assert.Equal("Not Very Effective", Row(3).GetChild(2).GetComponent<Text>().text);
-        Assert.Equal(Color.gray, Row(1).GetChild(2).GetComponent<Text>().color);
+        Assert.Equal("Not Very Effective", Label(3).text);
+        Assert.Equal(Color.gray, Label(1).color);
         Assert.Contains("Super Effective", SavedFile("Chart.png"));
     }
 
@@ -34,9 +34,9 @@ public class ChartTests : GameTest
         }
         foreach (int row in new[] { 1, 7 })
         {
-            Assert.Equal("No Effect", Row(row).GetChild(2).GetComponent<Text>().text);
-            Assert.Equal(Color.black, Row(row).GetChild(2).GetComponent<Text>().color);
+            Assert.Equal("No Effect", Label(row).text);
+            Assert.Equal(Color.black, Label(row).color);
         }
-        Assert.Equal("Super Effective", Row(14).GetChild(2).GetComponent<Text>().text);
+        Assert.Equal("Super Effective", Label(14).text);
     }
 }

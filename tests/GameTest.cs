@@ -55,6 +55,11 @@ public abstract class GameTest : IDisposable
         return GameObject.Find("Rows").transform.GetChild(row);
     }
 
+    protected static Text Label(int row)
+    {
+        return Row(row).GetChild(2).GetComponent<Text>();
+    }
+
     protected static string LastIcon(Transform slot)
     {
         return slot.GetChild(slot.childCount - 1).name;

@@ -19,10 +19,10 @@ public class OptionsTests : GameTest
         Assert.Equal("High Score: 4", Text("High Score").text);
         Play("click " + Scenes.Types[int.Parse(attack.Substring(0, 2)) - 1]);
         Assert.Equal(attack, LastIcon(Row(defender).GetChild(0)));
-        Text label = Row(defender).GetChild(2).GetComponent<Text>();
+        Text label = Label(defender);
         Assert.Equal(right ? "1" : "-1", label.text);
         Assert.Equal(right ? Color.green : new Color(0.957f, 0.263f, 0.212f), label.color);
-        Text other = Row(defender % 18 + 1).GetChild(2).GetComponent<Text>();
+        Text other = Label(defender % 18 + 1);
         Assert.Equal("0", other.text);
         Assert.Equal(Color.black, other.color);
     }
@@ -35,7 +35,7 @@ public class OptionsTests : GameTest
         Play("click Options");
         Assert.Equal("High Score: 9", Text("High Score").text);
         // An entry that isn't a number loads as 0.
-        Assert.Equal(new[] { "0", "2", "-1" }, Enumerable.Range(1, 3).Select(row => Row(row).GetChild(2).GetComponent<Text>().text));
+        Assert.Equal(new[] { "0", "2", "-1" }, Enumerable.Range(1, 3).Select(row => Label(row).text));
 
         Play("click Fire", "click Reset High Score");
         Assert.Equal(0, PlayerPrefs.GetInt("highscore"));
@@ -44,7 +44,7 @@ public class OptionsTests : GameTest
         Play("click Reset Data");
         Assert.Equal(string.Concat(Enumerable.Repeat("0,", 324)), PlayerPrefs.GetString("TimesAnswered"));
         Assert.Equal("01NormalImage(Clone)", LastIcon(Row(2).GetChild(0)));
-        Assert.Equal("0", Row(2).GetChild(2).GetComponent<Text>().text);
+        Assert.Equal("0", Label(2).text);
 
         Play("click Screenshot");
         Assert.Equal(Screen(), SavedFile("Options.png"));
