@@ -106,12 +106,18 @@ public class ChartGameManager : MonoBehaviour
         // children 0 and 1 as icon holders and child 2 carrying a Text.
         GameObject temp = scrollPanel.GetChild(j).gameObject;
 
-        // A fresh icon pair is instantiated on every call and never removed here, so showing
-        // several rows in a row stacks icons under the same holders.
+        // A fresh icon pair is instantiated on every call, and the pair the holders had before is
+        // removed below, so each row shows only the latest pair.
         RectTransform attackType = Instantiate(typeQuestions[i].attackPrefab) as RectTransform;
         RectTransform defendType = Instantiate(typeQuestions[i].defendPrefab) as RectTransform;
 
         temp.transform.SetParent(scrollPanel);
+
+        if (temp.transform.GetChild(0).childCount > 0)
+        {
+            Destroy(temp.transform.GetChild(0).GetChild(0).gameObject);
+            Destroy(temp.transform.GetChild(1).GetChild(0).gameObject);
+        }
 
         // sets attack type position
         attackType.SetParent(temp.transform.GetChild(0));
@@ -132,9 +138,9 @@ public class ChartGameManager : MonoBehaviour
         scoreArray[i] = temp.transform.GetChild(2).GetComponent<Text>();
 
         // Matches on the float's text form, so 2f, 1f, .5f and 0f have to print as "2", "1", "0.5"
-        // and "0". Any other effect value matches no case, and the label keeps whatever text and
-        // colour it had before.
-        switch (typeQuestions[i].effect.ToString())
+        // and "0", whatever the device's decimal separator. Any other effect value matches no
+        // case, and the label keeps whatever text and colour it had before.
+        switch (typeQuestions[i].effect.ToString(System.Globalization.CultureInfo.InvariantCulture))
         {
             case "2":
                 scoreArray[i].text = "Super Effective";
@@ -213,7 +219,7 @@ public class ChartGameManager : MonoBehaviour
             scoreArray[i] = temp.transform.GetChild(2).GetComponent<Text>();
             // Same four effect strings as SetTypePrefab. Other values leave the prefab's default
             // label.
-            switch (tempType.effect.ToString())
+            switch (tempType.effect.ToString(System.Globalization.CultureInfo.InvariantCulture))
             {
                 case "2":
                     scoreArray[i].text = "Super Effective";
@@ -558,7 +564,7 @@ public class ChartGameManager : MonoBehaviour
             typeQuestions.Add(new Question(bugEquipper, psychicEquipper, 2f, "The Mind fears Bugs, Ghosts, and Darkness", timesAnsweredCorrectlyArray[count], count++)); // bug attack on psychic defence - 209
             typeQuestions.Add(new Question(bugEquipper, bugEquipper, 1f, string.Empty, timesAnsweredCorrectlyArray[count], count++)); // bug attack on bug defence - 210
             typeQuestions.Add(new Question(bugEquipper, rockEquipper, 1f, string.Empty, timesAnsweredCorrectlyArray[count], count++)); // bug attack on rock defence - 211
-            typeQuestions.Add(new Question(bugEquipper, ghostEquipper, .5f, "Bugs can't eat Rocks", timesAnsweredCorrectlyArray[count], count++)); // bug attack on ghost defence - 212
+            typeQuestions.Add(new Question(bugEquipper, ghostEquipper, .5f, "Bugs can't eat Ghosts", timesAnsweredCorrectlyArray[count], count++)); // bug attack on ghost defence - 212
             typeQuestions.Add(new Question(bugEquipper, dragonEquipper, 1f, string.Empty, timesAnsweredCorrectlyArray[count], count++)); // bug attack on dragon defence - 213
 
             typeQuestions.Add(new Question(bugEquipper, darkEquipper, 2f, "Bugs thrive in the Dark", timesAnsweredCorrectlyArray[count], count++)); // bug attack on dark defence - 214

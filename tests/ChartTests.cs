@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -7,7 +8,17 @@ public class ChartTests : GameTest
     [Fact]
     public void AttackShowsTheAttackersRow()
     {
-        Play("click Chart", "click Attack Fire");
+        // A device whose decimal separator is a comma.
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Play("click Chart", "click Attack Fire");
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
         for (int row = 1; row <= 18; row++)
         {
             Assert.Equal("02FireImage(Clone)", LastIcon(Row(row).GetChild(0)));
@@ -22,13 +33,13 @@ public class ChartTests : GameTest
     }
 
     [Fact]
-    public void DefendShowsTheDefendersColumnBesideTheLastRow()
+    public void DefendReplacesTheRowWithTheDefendersColumn()
     {
         Play("click Chart", "click Attack Fire", "click Defend Ghost");
         for (int row = 1; row <= 18; row++)
         {
             Transform attack = Row(row).GetChild(0);
-            Assert.Equal(2, attack.childCount);
+            Assert.Equal(1, attack.childCount);
             Assert.Equal(row.ToString("00") + Scenes.Types[row - 1] + "Image(Clone)", LastIcon(attack));
             Assert.Equal("14GhostImage(Clone)", LastIcon(Row(row).GetChild(1)));
         }
