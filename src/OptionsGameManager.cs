@@ -107,6 +107,13 @@ public class OptionsGameManager : MonoBehaviour {
             // The row is already under scrollPanel. Setting the parent again re-appends it as the
             // last child, which also changes its sibling position.
             scoreline.transform.SetParent(scrollPanel);
+            // The cutouts an earlier page left in the slots go, so each slot holds only this
+            // page's.
+            if (scoreline.transform.GetChild(0).childCount > 0)
+            {
+                Destroy(scoreline.transform.GetChild(0).GetChild(0).gameObject);
+                Destroy(scoreline.transform.GetChild(1).GetChild(0).gameObject);
+            }
             // Child 0 of a row is the attacker slot and child 1 the defender slot; the row prefab
             // must keep that child order.
             attackCutoutClone.SetParent(scoreline.transform.GetChild(0));
@@ -793,7 +800,7 @@ public class OptionsGameManager : MonoBehaviour {
         typeQuestions.Add(questionToAdd);
         questionToAdd = new Question(BugType, RockType, 1f, string.Empty, timesAnsweredCorrectlyArray[i], i++);
         typeQuestions.Add(questionToAdd);
-        questionToAdd = new Question(BugType, GhostType, .5f, "Bugs can't eat Rocks", timesAnsweredCorrectlyArray[i], i++);
+        questionToAdd = new Question(BugType, GhostType, .5f, "Bugs can't eat Ghosts", timesAnsweredCorrectlyArray[i], i++);
         typeQuestions.Add(questionToAdd);
         questionToAdd = new Question(BugType, DragonType, 1f, string.Empty, timesAnsweredCorrectlyArray[i], i++);
         typeQuestions.Add(questionToAdd);
