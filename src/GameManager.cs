@@ -113,11 +113,11 @@ public class GameManager : MonoBehaviour
 
     private void SetCurrentQuestion()
     {
-        // When the pool is missing or empty it is refilled from the full chart, so drawing can
-        // continue indefinitely.
+        // When the pool is missing or empty it is refilled with a copy of the full chart, so
+        // drawing can continue indefinitely.
         if (unansweredQuestions == null || unansweredQuestions.Count == 0)
         {
-            unansweredQuestions = typeQuestions;
+            unansweredQuestions = new List<Question>(typeQuestions);
         }
 
         // For ints, Random.Range excludes the maximum, so index is always a valid position in the
@@ -181,9 +181,9 @@ public class GameManager : MonoBehaviour
         //Pause before Showing Correct Answer
         yield return new WaitForSeconds(timeBetweenQuestions + timePenalty/2);
 
-        // Fades the lost-point text over half the penalty length, so it finishes while the second
-        // half of the penalty wait runs below.
-        losePointText.CrossFadeAlpha(1f, timePenaltyLength / 2, false);
+        // Fades the lost-point text out over half the penalty length, so it finishes while the
+        // second half of the penalty wait runs below.
+        losePointText.CrossFadeAlpha(0f, timePenaltyLength / 2, false);
 
         // The second half of the penalty. For a right answer this is a zero wait.
         yield return new WaitForSeconds(timePenalty / 2);
@@ -581,7 +581,7 @@ public class GameManager : MonoBehaviour
         typeQuestions.Add(new Question(Bug, Psychic, 2f, "The Mind fears Bugs, Ghosts, and Darkness", difficultyArray[i], i++));
         typeQuestions.Add(new Question(Bug, Bug, 1, string.Empty, difficultyArray[i], i++));
         typeQuestions.Add(new Question(Bug, Rock, 1, string.Empty, difficultyArray[i], i++));
-        typeQuestions.Add(new Question(Bug, Ghost, 0.5f, "Bugs can't eat Rocks", difficultyArray[i], i++));
+        typeQuestions.Add(new Question(Bug, Ghost, 0.5f, "Bugs can't eat Ghosts", difficultyArray[i], i++));
         typeQuestions.Add(new Question(Bug, Dragon, 1, string.Empty, difficultyArray[i], i++));
         typeQuestions.Add(new Question(Bug, Dark, 2f, "Bugs thrive in the Dark", difficultyArray[i], i++));
         typeQuestions.Add(new Question(Bug, Steel, 0.5f, "Bugs can't eat Steel", difficultyArray[i], i++));

@@ -1885,7 +1885,7 @@ public class ScoreGameManager : MonoBehaviour
             typeQuestions.Add(createdQuestion);
         }
         
-        createdQuestion = new Question(bugPrefab, ghostPrefab, 0.5f, "Bugs can't eat Rocks", difficultyArray[questionIndex], questionIndex++);
+        createdQuestion = new Question(bugPrefab, ghostPrefab, 0.5f, "Bugs can't eat Ghosts", difficultyArray[questionIndex], questionIndex++);
 
         if(createdQuestion.timesAnsweredCorrectly == lowestCorrect)
         {

@@ -30,11 +30,13 @@ public class TestRoundTests : GameTest
                 // Every pairing that isn't "Effective" has a hint.
                 Assert.Equal(Color.red, ImageOf("Effective").color);
                 Assert.StartsWith("Hint: ", Text("Hint").text);
+                Assert.Equal(1f, Text("Lose Point").color.a);
                 Assert.Contains(Color.green, new[] { ImageOf("Super Effective").color, ImageOf("Not Very Effective").color, ImageOf("No Effect").color });
             }
             sawRight |= right;
             sawWrong |= !right;
             Play("wait 2");
+            Assert.Equal(0f, Text("Lose Point").color.a);
         }
         Assert.True(sawRight && sawWrong);
         Assert.True(ImageOf("Timer Fill").fillAmount < 1f);
