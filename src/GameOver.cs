@@ -21,13 +21,24 @@ public class GameOver : MonoBehaviour
     private Text ExperienceText = null;
     [SerializeField]
     private RectTransform ExperienceBar = null;
+    private IEnumerator experienceCount;
 
     public void ShowGameOver()
     {
         fadeGameOver.gameObject.SetActive(true);
         bannerAd.showBanner();
         UpdateHighScore();
-        StartCoroutine(UpdateExperience());
+        experienceCount = UpdateExperience();
+        StartCoroutine(experienceCount);
+    }
+
+    private void OnDestroy()
+    {
+        // Leaving the screen stops the count, so its remaining steps run at once and the gain is
+        // still saved.
+        while (experienceCount != null && experienceCount.MoveNext())
+        {
+        }
     }
 
     private void UpdateHighScore()

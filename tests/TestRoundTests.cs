@@ -75,6 +75,11 @@ public class TestRoundTests : GameTest
         Assert.Equal("Highscore: 12", Text("Highscore").text);
         Assert.Equal("Level: 2", Text("Level").text);
         Assert.Equal("2 / 20", Text("Experience").text);
+
+        // Leaving before the 4 s count ends still saves the whole gain.
+        EndRoundWithScore("40");
+        Play("key Escape");
+        Assert.Equal("{\"level\":3,\"experience\":22}", SavedFile("playerInfo.dat"));
     }
 
     private static void EndRoundWithScore(string score)

@@ -54,6 +54,7 @@ namespace UnityEngine
             if (pendingScene != null)
             {
                 // The old scene's objects and coroutines go; statics survive, as in Unity.
+                Call(Behaviours(), "OnDestroy");
                 sceneName = pendingScene;
                 pendingScene = null;
                 roots = new List<GameObject>();
