@@ -102,8 +102,8 @@ public class OptionsGameManager : MonoBehaviour {
             GameObject scoreline = scrollPanel.GetChild(i).gameObject;
 
             //list of questions typeQuestions is 0 first
-            Transform attackCutoutClone = Instantiate(typeQuestions[j].attackPrefab) as RectTransform;
-            Transform defendCutoutClone = Instantiate(typeQuestions[j].defendPrefab) as RectTransform;
+            RectTransform attackCutoutClone = Instantiate(typeQuestions[j].attackPrefab) as RectTransform;
+            RectTransform defendCutoutClone = Instantiate(typeQuestions[j].defendPrefab) as RectTransform;
             // The row is already under scrollPanel. Setting the parent again re-appends it as the
             // last child, which also changes its sibling position.
             scoreline.transform.SetParent(scrollPanel);
@@ -118,19 +118,17 @@ public class OptionsGameManager : MonoBehaviour {
             // must keep that child order.
             attackCutoutClone.SetParent(scoreline.transform.GetChild(0));
 
-            RectTransform attackCutoutRect = attackCutoutClone as RectTransform;
             // Zero offsets stretch the cutout to fill its slot exactly, whatever its anchors in
             // the prefab.
-            attackCutoutRect.offsetMin = Vector2.zero;
-            attackCutoutRect.offsetMax = Vector2.zero;
+            attackCutoutClone.offsetMin = Vector2.zero;
+            attackCutoutClone.offsetMax = Vector2.zero;
             // SetParent keeps world scale by default, so under a scaled canvas the clone would
             // come out resized. Resetting local scale to one makes it match the slot.
             attackCutoutClone.localScale = Vector3.one;
 
             defendCutoutClone.SetParent(scoreline.transform.GetChild(1));
-            RectTransform defendCutoutRect = defendCutoutClone as RectTransform;
-            defendCutoutRect.offsetMin = Vector2.zero;
-            defendCutoutRect.offsetMax = Vector2.zero;
+            defendCutoutClone.offsetMin = Vector2.zero;
+            defendCutoutClone.offsetMax = Vector2.zero;
             defendCutoutClone.localScale = Vector3.one;
 
             // The count comes from the Question built in CreateTypeChart. It reflects the last
@@ -203,22 +201,20 @@ public class OptionsGameManager : MonoBehaviour {
             // A new row object for every question, so each call adds rows to the panel.
             GameObject scoreline = Instantiate(scrollContentPrefab);
 
-            Transform attackCutout = Instantiate(newQuestion.attackPrefab) as RectTransform;
-            Transform defendCutout = Instantiate(newQuestion.defendPrefab) as RectTransform;
+            RectTransform attackCutout = Instantiate(newQuestion.attackPrefab) as RectTransform;
+            RectTransform defendCutout = Instantiate(newQuestion.defendPrefab) as RectTransform;
    
                 scoreline.transform.SetParent(scrollPanel);
                 attackCutout.SetParent(scoreline.transform.GetChild(0));
 
-            RectTransform attackCutoutRect = attackCutout as RectTransform;
-            attackCutoutRect.offsetMin = Vector2.zero;
-            attackCutoutRect.offsetMax = Vector2.zero;
+            attackCutout.offsetMin = Vector2.zero;
+            attackCutout.offsetMax = Vector2.zero;
             attackCutout.localScale = Vector3.one;
 
 
                 defendCutout.SetParent(scoreline.transform.GetChild(1));
-           RectTransform defendCutoutRect = defendCutout as RectTransform;
-            defendCutoutRect.offsetMin = Vector2.zero;
-            defendCutoutRect.offsetMax = Vector2.zero;
+            defendCutout.offsetMin = Vector2.zero;
+            defendCutout.offsetMax = Vector2.zero;
             defendCutout.localScale = Vector3.one;
 
 
