@@ -67,8 +67,8 @@ public class GameOver : MonoBehaviour
         float experienceToGo = CalculateExperienceToGo(level);
         int levelIncrease = 0;
         int newExperience = experience + score;
-        // Pre-decremented so the loop's first increment restores the stored value; the loop runs
-        // once per point of score, and not at all when score is 0.
+        // Pre-decremented so the loop's first pass shows the stored value; each later pass adds
+        // one point of score.
         experience--;
         for (int i = experience + 1; i <= newExperience; i++)
         {
@@ -78,9 +78,8 @@ public class GameOver : MonoBehaviour
                 level++;
                 levelIncrease++;
                 experienceToGo = CalculateExperienceToGo(level);
-                // Surplus experience is dropped on level-up: starting at 9 of 10 (level 1) with
-                // score 3 gives level 2 at 1 of 20... actually reaching 10 resets to 0, so the
-                // result is 2 of 20.
+                // The count starts again from 0 on level-up: from 9 of 10 at level 1, a score of 3
+                // gives level 2 at 2 of 20.
                 experience = 0;
             }
             LevelText.text = "Level: " + level + (levelIncrease > 0 ? " <color=lime>+" + levelIncrease + "</color>" : "");
