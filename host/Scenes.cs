@@ -132,7 +132,14 @@ public static class Scenes
         for (int i = 0; i < names.Length; i++)
         {
             float effect = effects[i];
-            Button button = AddButton(names[i], null, () => userSelect(effect));
+            // The title and the game-over panel cover the answer buttons, so no tap gets through.
+            Button button = AddButton(names[i], null, () =>
+            {
+                if (!title.activeInHierarchy && GameObject.Find("Game Over") == null)
+                {
+                    userSelect(effect);
+                }
+            });
             button.gameObject.AddComponent<Image>();
             button.gameObject.AddComponent<RippleConfig>();
             Bind(manager, fields[i], button.gameObject);

@@ -7,8 +7,10 @@ public class TestRoundTests : GameTest
     [Fact]
     public void RoundScoresAnswersAndSavesTheTallies()
     {
-        Play("click Test", "wait 1");
+        // A tap before Start or after time is up doesn't reach the covered answer buttons.
+        Play("click Test", "wait 1", "click Effective");
         Assert.Equal(string.Empty, Text("Timer").text);
+        Assert.Equal("0", Text("Score").text);
         Play("click Start");
         Assert.Null(GameObject.Find("Title"));
         Assert.Equal("60", Text("Timer").text);
@@ -41,6 +43,8 @@ public class TestRoundTests : GameTest
         Assert.True(sawRight && sawWrong);
         Assert.True(ImageOf("Timer Fill").fillAmount < 1f);
         Assert.Contains("== Test ==", SavedFile("Test.png"));
+        Play("wait 60", "click Effective");
+        Assert.Equal(score.ToString(), Text("Score").text);
 
         // The next round reads the saved tallies back and saves them with its own.
         int[] saved = SavedTallies();
